@@ -1,0 +1,4 @@
+public class Hero
+{
+	public int cost;
+}

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 
 public class AvailableHeroes : MonoBehaviour
@@ -10,10 +11,6 @@ public class AvailableHeroes : MonoBehaviour
 	private void Awake()
 	{
 		instance = this;
-		// Sort is unstable, so equal-cost heroes may change order.
-		Array.Sort(this.heroes, new Comparison<Hero>(delegate(Hero hero1, Hero hero2)
-		{
-			return hero1.cost.CompareTo(hero2.cost);
-		}));
+		this.heroes = this.heroes.OrderBy(hero => hero.cost).ToArray();
 	}
 }
